@@ -25,8 +25,7 @@ namespace IT_DBDNF
         public override bool FecharCupom(decimal Troco, List<string> MensPromocional, string MsgRodape)
         {
             // exemplo
-            bool res = base.FecharCupom(Troco, MensPromocional, MsgRodape);
-            return res;
+            return base.FecharCupom(Troco, MensPromocional, MsgRodape);
         }
 
         public override bool Lista(List<string> Linhas)
